@@ -13,6 +13,11 @@ namespace TellaDor.Services
     {
         private partial struct TargetTransform
         {
+            public Vector3 position;
+            public Quaternion rotation;
+            public int laneIndex;
+            public int pointIndex;
+
             public TargetTransform(Vector3 position, Quaternion rotation, int laneIndex = -1, int pointIndex = -1)
             {
                 this.position = position;

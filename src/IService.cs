@@ -1,0 +1,14 @@
+namespace TellaDor.Services
+{
+    public interface IService
+    {
+    }
+
+    public interface ISceneService
+    {
+    }
+
+    public interface ITrafficService
+    {
+    }
+}

@@ -1,0 +1,7 @@
+namespace TellaDor.VR.Learning
+{
+}
+
+namespace TellaDor.VR.Systems
+{
+}

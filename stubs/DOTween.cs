@@ -1,0 +1,4 @@
+// Stand-in for DOTween: only the namespace these scripts import.
+namespace DG.Tweening
+{
+}
